@@ -53,7 +53,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// name becomes the XML element name on the wire, so renaming a parameter changes the
         /// message format.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_RetrieveCallHeldByDefaultDevice", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_RetrieveCallHeldByDefaultDevice", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_RetrieveCallHeldByDefaultDevice(string tokenGuid) {
             // The string passed to Invoke must equal this method's own name. The base class finds
             // the method by that name to read its SOAP attribute, so renaming one without the
@@ -95,7 +95,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// Unlike the Active variants, this transfer names the call explicitly, so szCall must
         /// identify a call that currently exists on szDevice.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SingleStepTrans", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SingleStepTrans", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_SingleStepTrans(string tokenGuid, string szCall, string szDevice, string szTo) {
             // The order of the array must follow the parameter order in the signature.
             // Serialization maps array position to parameter, not to name.
@@ -132,7 +132,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// <summary>
         /// This variant omits the call identifier and acts on whatever call is active on szDevice.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SingleStepTransActive", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SingleStepTransActive", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_SingleStepTransActive(string tokenGuid, string szDevice, string szTo) {
             object[] results = this.Invoke("TWS_SingleStepTransActive", new object[] {
                         tokenGuid,
@@ -166,7 +166,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// This variant needs neither a call nor a device. Only the token and the target number are
         /// sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SingleStepTransActiveByDefaultDevice", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SingleStepTransActiveByDefaultDevice", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_SingleStepTransActiveByDefaultDevice(string tokenGuid, string szTo) {
             object[] results = this.Invoke("TWS_SingleStepTransActiveByDefaultDevice", new object[] {
                         tokenGuid,
@@ -198,7 +198,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// This transfer takes two call and device pairs, one for the active leg and one for the
         /// held leg. The array keeps the active pair before the held pair to match the signature.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_TransferCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_TransferCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_TransferCall(string tokenGuid, string szCall, string szDevice, string szHeldCall, string szHeldDev) {
             object[] results = this.Invoke("TWS_TransferCall", new object[] {
                         tokenGuid,
@@ -235,7 +235,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// <summary>
         /// Only the device is sent, so the calls to be joined are chosen on the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_TransferCallTransActive", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_TransferCallTransActive", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_TransferCallTransActive(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_TransferCallTransActive", new object[] {
                         tokenGuid,
@@ -266,7 +266,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// <summary>
         /// This one takes only the token, with the device taken as the default one.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_TransferCallActiveByDefaultDevice", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_TransferCallActiveByDefaultDevice", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_TransferCallActiveByDefaultDevice(string tokenGuid) {
             object[] results = this.Invoke("TWS_TransferCallActiveByDefaultDevice", new object[] {
                         tokenGuid});
@@ -296,7 +296,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// The agent state comes back as a bare int. Its meaning is fixed by the server, not by
         /// this proxy.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_QueryAgentState", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_QueryAgentState", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_QueryAgentState(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_QueryAgentState", new object[] {
                         tokenGuid,
@@ -324,7 +324,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_QueryAgentStateByDefaultDevice", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_QueryAgentStateByDefaultDevice", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_QueryAgentStateByDefaultDevice(string tokenGuid) {
             object[] results = this.Invoke("TWS_QueryAgentStateByDefaultDevice", new object[] {
                         tokenGuid});
@@ -354,7 +354,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// The array is deserialized by XmlSerializer from the response. Callers should be ready
         /// for it to be empty or null when the server returns no sets.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_GetMyDeviceSetList", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_GetMyDeviceSetList", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CGenericDeviceSet[] TWS_GetMyDeviceSetList(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_GetMyDeviceSetList", new object[] {
                         tokenGuid,
@@ -389,7 +389,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// The set is chosen by szId here and by szName in the next operation. Both return an int
         /// status from the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SetMyActiveDeviceSet", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SetMyActiveDeviceSet", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_SetMyActiveDeviceSet(string tokenGuid, string szDevice, string szId) {
             object[] results = this.Invoke("TWS_SetMyActiveDeviceSet", new object[] {
                         tokenGuid,
@@ -419,7 +419,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SetMyActiveDeviceSetByName", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SetMyActiveDeviceSetByName", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_SetMyActiveDeviceSetByName(string tokenGuid, string szDevice, string szName) {
             object[] results = this.Invoke("TWS_SetMyActiveDeviceSetByName", new object[] {
                         tokenGuid,
@@ -454,7 +454,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// written on the wire as its member name, so adding or renaming members in EProtocol must
         /// be matched on the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_GetProvidersState", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_GetProvidersState", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public dtsProviders TWS_GetProvidersState(string domainGuid, EProtocol protocol) {
             object[] results = this.Invoke("TWS_GetProvidersState", new object[] {
                         domainGuid,
@@ -486,7 +486,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// The firstNumber and lastNumber values are sent as strings and bound a range of numbers.
         /// Any checks on them, such as ordering or an empty range, are made by the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_GetDevicesState", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_GetDevicesState", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public dtsDevices TWS_GetDevicesState(string domainGuid, EProtocol protocol, string firstNumber, string lastNumber) {
             object[] results = this.Invoke("TWS_GetDevicesState", new object[] {
                         domainGuid,
@@ -522,7 +522,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// This operation has no return value. Invoke is still synchronous, so this method blocks
         /// until the server answers and throws if the server answers with a fault.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SendMessageEvent", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SendMessageEvent", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void TWS_SendMessageEvent(string tokenGuid, string _userGuid, string _class, string _application, string _xmlEvent) {
             // The result array is ignored because a void operation carries no return element.
             this.Invoke("TWS_SendMessageEvent", new object[] {
@@ -563,7 +563,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// Only a token and a target number are sent. Which device places the call is decided on
         /// the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_OpenMakeCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_OpenMakeCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_OpenMakeCall(string tokenGuid, string szTo) {
             object[] results = this.Invoke("TWS_OpenMakeCall", new object[] {
                         tokenGuid,
@@ -595,7 +595,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         /// This operation takes domain and group names and two call strings instead of a session
         /// token. Both call values are sent in the order FirstCall then SecondCall.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_Make2CallTransferInGroup", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_Make2CallTransferInGroup", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_Make2CallTransferInGroup(string DomainName, string GroupName, string FirstCall, string SecondCall) {
             object[] results = this.Invoke("TWS_Make2CallTransferInGroup", new object[] {
                         DomainName,

@@ -7,13 +7,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CToolkitSoap", Namespace="http://www.telvirex.example")]
     public partial class CToolkit : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_GetDevicevmNumber", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_GetDevicevmNumber", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string TWS_GetDevicevmNumber(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_GetDevicevmNumber", new object[] {
                         tokenGuid,
@@ -41,7 +37,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SetNextActionCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SetNextActionCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TWS_SetNextActionCall(string tokenGuid, string szCall, string szDevice, string szAction) {
             object[] results = this.Invoke("TWS_SetNextActionCall", new object[] {
                         tokenGuid,
@@ -73,7 +69,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SetNextActionCallActive", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SetNextActionCallActive", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TWS_SetNextActionCallActive(string tokenGuid, string szDevice, string szAction) {
             object[] results = this.Invoke("TWS_SetNextActionCallActive", new object[] {
                         tokenGuid,
@@ -103,7 +99,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_SendUdpMessage", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_SendUdpMessage", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TWS_SendUdpMessage(string tokenGuid, string szDevice, string szSender, string szMessage, string szApp) {
             object[] results = this.Invoke("TWS_SendUdpMessage", new object[] {
                         tokenGuid,
@@ -137,7 +133,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_WebStartMonitor", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_WebStartMonitor", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_WebStartMonitor(string tokenGuid, string szApp, string szDevice) {
             object[] results = this.Invoke("TWS_WebStartMonitor", new object[] {
                         tokenGuid,
@@ -167,7 +163,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_WebStopMonitor", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_WebStopMonitor", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_WebStopMonitor(string tokenGuid, string szApp, string szDevice) {
             object[] results = this.Invoke("TWS_WebStopMonitor", new object[] {
                         tokenGuid,
@@ -197,7 +193,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_StopMonitor", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_StopMonitor", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TWS_StopMonitor(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_StopMonitor", new object[] {
                         tokenGuid,
@@ -225,7 +221,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_WebResetDeviceMonitor", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_WebResetDeviceMonitor", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_WebResetDeviceMonitor(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_WebResetDeviceMonitor", new object[] {
                         tokenGuid,
@@ -253,7 +249,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_ActionSendDTMFActiveCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_ActionSendDTMFActiveCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_ActionSendDTMFActiveCall(string tokenGuid, string szDevice, string szDTMF) {
             object[] results = this.Invoke("TWS_ActionSendDTMFActiveCall", new object[] {
                         tokenGuid,
@@ -283,7 +279,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_AcceptOfferingCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_AcceptOfferingCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_AcceptOfferingCall(string tokenGuid, string szCall, string szDevice) {
             object[] results = this.Invoke("TWS_AcceptOfferingCall", new object[] {
                         tokenGuid,
@@ -313,7 +309,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_AlternateCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_AlternateCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_AlternateCall(string tokenGuid, string szActiveCall, string szActiveDev, string szHeldCall, string szHeldDev) {
             object[] results = this.Invoke("TWS_AlternateCall", new object[] {
                         tokenGuid,
@@ -347,7 +343,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_AlternateCallActive", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_AlternateCallActive", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_AlternateCallActive(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_AlternateCallActive", new object[] {
                         tokenGuid,
@@ -375,7 +371,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_AlternateCallActiveByDefaultDevice", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_AlternateCallActiveByDefaultDevice", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_AlternateCallActiveByDefaultDevice(string tokenGuid) {
             object[] results = this.Invoke("TWS_AlternateCallActiveByDefaultDevice", new object[] {
                         tokenGuid});
@@ -401,7 +397,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_GetBisNumber", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_GetBisNumber", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string TWS_GetBisNumber(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_GetBisNumber", new object[] {
                         tokenGuid,
@@ -429,7 +425,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_Bis", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_Bis", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_Bis(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_Bis", new object[] {
                         tokenGuid,
@@ -457,7 +453,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_BisByDefaultDevice", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_BisByDefaultDevice", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_BisByDefaultDevice(string tokenGuid) {
             object[] results = this.Invoke("TWS_BisByDefaultDevice", new object[] {
                         tokenGuid});
@@ -483,7 +479,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_AnswerCall", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_AnswerCall", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_AnswerCall(string tokenGuid, string szCall, string szDevice) {
             object[] results = this.Invoke("TWS_AnswerCall", new object[] {
                         tokenGuid,
@@ -513,7 +509,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.example/TWS_AnswerCallQueued", RequestNamespace="http://www.telvirex.example", ResponseNamespace="http://www.telvirex.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.telvirex.fr/TWS_AnswerCallQueued", RequestNamespace="http://www.telvirex.fr", ResponseNamespace="http://www.telvirex.fr", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int TWS_AnswerCallQueued(string tokenGuid, string szDevice) {
             object[] results = this.Invoke("TWS_AnswerCallQueued", new object[] {
                         tokenGuid,

@@ -29,9 +29,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_DivertCallActiveOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.TWS_DivertCallActiveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new TWS_DivertCallActiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_DivertCallActiveCompleted(this, new TWS_DivertCallActiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,9 +62,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_DivertCallQueuedOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.TWS_DivertCallQueuedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new TWS_DivertCallQueuedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_DivertCallQueuedCompleted(this, new TWS_DivertCallQueuedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_DivertCallQueuedByDefaultDeviceOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.TWS_DivertCallQueuedByDefaultDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new TWS_DivertCallQueuedByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_DivertCallQueuedByDefaultDeviceCompleted(this, new TWS_DivertCallQueuedByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_DivertQueueCallOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.TWS_DivertQueueCallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new TWS_DivertQueueCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_DivertQueueCallCompleted(this, new TWS_DivertQueueCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_HoldCallOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.TWS_HoldCallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new TWS_HoldCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_HoldCallCompleted(this, new TWS_HoldCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_HoldCallActiveOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.TWS_HoldCallActiveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new TWS_HoldCallActiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_HoldCallActiveCompleted(this, new TWS_HoldCallActiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_HoldCallActiveByDefaultDeviceOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.TWS_HoldCallActiveByDefaultDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new TWS_HoldCallActiveByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_HoldCallActiveByDefaultDeviceCompleted(this, new TWS_HoldCallActiveByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_InterceptCallOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.TWS_InterceptCallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new TWS_InterceptCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_InterceptCallCompleted(this, new TWS_InterceptCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_InterceptCallByDefaultDeviceOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.TWS_InterceptCallByDefaultDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new TWS_InterceptCallByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_InterceptCallByDefaultDeviceCompleted(this, new TWS_InterceptCallByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_MakeCallOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.TWS_MakeCallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new TWS_MakeCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_MakeCallCompleted(this, new TWS_MakeCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_MakeCallByDefaultDeviceOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.TWS_MakeCallByDefaultDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new TWS_MakeCallByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_MakeCallByDefaultDeviceCompleted(this, new TWS_MakeCallByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_MakeCallbackByDefaultDeviceOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.TWS_MakeCallbackByDefaultDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new TWS_MakeCallbackByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_MakeCallbackByDefaultDeviceCompleted(this, new TWS_MakeCallbackByDefaultDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         }
         
         private void OnTWS_GetGenericEventOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.TWS_GetGenericEventCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new TWS_GetGenericEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWS_GetGenericEventCompleted(this, new TWS_GetGenericEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
