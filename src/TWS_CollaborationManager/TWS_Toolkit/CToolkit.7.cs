@@ -159,7 +159,12 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
         
         /// <remarks/>
         public CToolkit() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["TWS_ToolkitUrl"];
+            // Without the TWS_ToolkitUrl setting (a host program other than this one) the caller
+            // sets Url itself.
+            string url = System.Configuration.ConfigurationManager.AppSettings["TWS_ToolkitUrl"];
+            if ((url != null)) {
+                this.Url = url;
+            }
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
