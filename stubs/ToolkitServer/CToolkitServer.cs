@@ -68,8 +68,9 @@ namespace ToolkitServer
                 request.Load(context.Request.InputStream);
                 XmlElement call = (XmlElement)request.GetElementsByTagName("Body", SoapNamespace)[0].SelectSingleNode("*");
                 MethodInfo operation = typeof(CToolkit).GetMethod(call.LocalName);
-                if (call.NamespaceURI != Namespace || operation == null || !operation.IsDefined(typeof(SoapDocumentMethodAttribute), false))
-                    throw new SoapException("Unknown operation: {" + call.NamespaceURI + "}" + call.LocalName, SoapException.ClientFaultCode);
+                string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
+                if (call.NamespaceURI != Namespace || action != Namespace + "/" + call.LocalName || operation == null || !operation.IsDefined(typeof(SoapDocumentMethodAttribute), false))
+                    throw new SoapException("Unknown operation: {" + call.NamespaceURI + "}" + call.LocalName + ", action " + action, SoapException.ClientFaultCode);
 
                 ParameterInfo[] parameters = operation.GetParameters();
                 object[] args = parameters.Select(p => argument(call, p)).ToArray();
