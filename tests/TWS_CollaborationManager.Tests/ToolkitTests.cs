@@ -106,8 +106,17 @@ namespace TWS_CollaborationManager.Tests
 
             public void Completed(object sender, AsyncCompletedEventArgs e)
             {
-                PropertyInfo result = e.GetType().GetProperty("Result");
-                Succeeded = e.Error == null && (string)e.UserState == Operation && (result == null || result.GetValue(e) != null || !result.PropertyType.IsValueType);
+                try
+                {
+                    // Reading a Result of the wrong type throws.
+                    PropertyInfo result = e.GetType().GetProperty("Result");
+                    if (result != null)
+                        result.GetValue(e);
+                    Succeeded = e.Error == null && (string)e.UserState == Operation;
+                }
+                catch (TargetInvocationException)
+                {
+                }
                 Done.Set();
             }
         }
