@@ -105,9 +105,10 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Queue
             //Vidage de la queue
             _userQueue.Clear();
 
-            //Ajout des contact à la queue
-            foreach (CCollaborationContactsInfos info in ContactsInfos)
-                _userQueue.Enqueue(new CGenericObjectQueue(info));
+            //Ajout des contact à la queue (aucun si la requête a échoué)
+            if (ContactsInfos != null)
+                foreach (CCollaborationContactsInfos info in ContactsInfos)
+                    _userQueue.Enqueue(new CGenericObjectQueue(info));
         }
     }
 }

@@ -122,14 +122,17 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager
                 {
                     string[] guids = CContext.Database.Queryable<CCollaborationServer>().Select(u => u.Guid).ToArray();
                     // Guids are added after their thread starts, so the list holds every server
-                    // that has a running thread.
-                    var guidsToAdd = guids.Except(processingCollaborationGuids).ToArray();
-                    foreach (var guid in guidsToAdd)
+                    // that has a running thread; a thread removes its guid when its server is gone.
+                    lock (processingCollaborationGuids)
                     {
-                        System.Threading.Thread thread_CheckCollaboration = new System.Threading.Thread(onCheckCollaboration);
-                        thread_CheckCollaboration.IsBackground = true;
-                        thread_CheckCollaboration.Start(guid);
-                        processingCollaborationGuids.Add(guid);
+                        var guidsToAdd = guids.Except(processingCollaborationGuids).ToArray();
+                        foreach (var guid in guidsToAdd)
+                        {
+                            System.Threading.Thread thread_CheckCollaboration = new System.Threading.Thread(onCheckCollaboration);
+                            thread_CheckCollaboration.IsBackground = true;
+                            thread_CheckCollaboration.Start(guid);
+                            processingCollaborationGuids.Add(guid);
+                        }
                     }
                 }
                 catch (System.Exception ex)
@@ -142,8 +145,8 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager
         }
 
         /// <summary>
-        /// Polls one server until Stop; each pass reconnects, reads all presences and disconnects,
-        /// and a failure skips only that pass.
+        /// Polls one server until Stop or until the server is removed from the database; each pass
+        /// reconnects, reads all presences and disconnects, and a failure skips only that pass.
         /// </summary>
         private void onCheckCollaboration(object parameter)
         {
@@ -151,15 +154,21 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager
 
             while (_isStart)
             {
+                TWS_ContactsController.IPresencesReader presencesReader = null;
                 try
                 {
                     CLogger.Info("Start while");
 
                     CCollaborationServer collaborationServer = CContext.Database.Queryable<CCollaborationServer>().Where(u => u.Guid == collaborationGuid).FirstOrDefault();
+                    if (collaborationServer == null)
+                    {
+                        lock (processingCollaborationGuids) processingCollaborationGuids.Remove(collaborationGuid);
+                        return;
+                    }
 
                     CLogger.Info("CollaborationLoaded : {0}", collaborationServer.ServerName);
 
-                    TWS_ContactsController.IPresencesReader presencesReader = TWS_ContactsController.CPresenceReaderBase.FromCollaborationServer(collaborationServer);
+                    presencesReader = TWS_ContactsController.CPresenceReaderBase.FromCollaborationServer(collaborationServer);
                     presencesReader.Connect();
                     presencesReader.OpenDatabase();
                     var presences = presencesReader.GetPresences();
@@ -201,12 +210,16 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager
                     {
                         CLogger.Info("No presences found");
                     }
-                    // Disconnect runs only when no exception was thrown before it.
-                    presencesReader.Disconnect();
                 }
                 catch (System.Exception ex)
                 {
                     CLogger.Error(ex);
+                }
+                finally
+                {
+                    // Disconnect runs after every pass that created a reader, also one that failed.
+                    if (presencesReader != null)
+                        try { presencesReader.Disconnect(); } catch (System.Exception ex) { CLogger.Error(ex); }
                 }
 
                 // The interval is in seconds; with the default of 60 the thread sleeps 60000 ms
@@ -247,7 +260,8 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager
                     var diffStart = contactPresence.Start.ToLocalTime() != presenceInfo.Start;
                     var diffEnd = contactPresence.End.ToLocalTime() != presenceInfo.End;
                     var diffPrivate = contactPresence.IsPrivate != presenceInfo.IsPrivate;
-                    canSendNewCalendarForContact = diffStatus || diffSummary || diffStart || diffEnd || diffPrivate;
+                    var diffDeleted = contactPresence.Status != presenceInfo.Status;
+                    canSendNewCalendarForContact = diffStatus || diffSummary || diffStart || diffEnd || diffPrivate || diffDeleted;
                 }
 
                 return canSendNewCalendarForContact;

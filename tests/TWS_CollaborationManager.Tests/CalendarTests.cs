@@ -23,28 +23,34 @@ namespace TWS_CollaborationManager.Tests
         public void ServiceSetsPresencesFromCalendarsAndExpiresPastOnes()
         {
             string yesterday = DateTime.UtcNow.AddDays(-1).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
+            DateTime hourAgo = DateTime.UtcNow.AddHours(-1), inHour = hourAgo.AddHours(2);
             TestDatabase test = new TestDatabase("<Contacts>"
                 + TestDatabase.User("alice", "alice@example.com")
                 + TestDatabase.User("bob", "bob@example.com")
                 + TestDatabase.User("carol", "carol@example.com")
                 + "<CContact><Guid>dave</Guid><IsUser>true</IsUser><Presences><CPresenceInfo><Type>WORK</Type><Summary>Old</Summary><Start>" + yesterday + "</Start><End>" + yesterday + "</End></CPresenceInfo></Presences></CContact>"
+                // erin's stored presence is her private event as it was sent before she hid private events.
+                + "<CContact><Guid>erin</Guid><IsUser>true</IsUser><Emails><CContactInfo><Value>erin@example.com</Value></CContactInfo></Emails><Presences><CPresenceInfo><Type>WORK</Type><StatusBusy>BUSY</StatusBusy><Summary>Doctor</Summary><Start>"
+                + hourAgo.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") + "</Start><End>" + inHour.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") + "</End><IsPrivate>true</IsPrivate></CPresenceInfo></Presences></CContact>"
                 + "</Contacts><Parameters>"
                 + TestDatabase.Parameter("CalendarSynchronizationInterval", "1")
                 + TestDatabase.Parameter("DisplayCalendarSummary", "false", "bob")
                 + TestDatabase.Parameter("DisplayCalendarPrivate", "false", "carol")
+                + TestDatabase.Parameter("DisplayCalendarPrivate", "false", "erin")
                 + "</Parameters>");
             test.Database.Update(content => content.CollaborationServers.Add(new CCollaborationServer { Guid = "server", ServerName = test.CalendarsUrl, ServerType = "ICAL" }));
             string now = "DTSTART:" + TestDatabase.UtcIn(-1) + "\nDTEND:" + TestDatabase.UtcIn(1);
             test.Calendar("alice@example.com", now + "\nSUMMARY:Design review");
             test.Calendar("bob@example.com", now + "\nSUMMARY:Interview");
             test.Calendar("carol@example.com", now + "\nSUMMARY:Doctor\nCLASS:PRIVATE");
+            test.Calendar("erin@example.com", "DTSTART:" + hourAgo.ToString("yyyyMMdd'T'HHmmss'Z'") + "\nDTEND:" + inHour.ToString("yyyyMMdd'T'HHmmss'Z'") + "\nSUMMARY:Doctor\nCLASS:PRIVATE");
 
             CCollaborationManagerSvc service = new CCollaborationManagerSvc();
             service.Start();
             try
             {
                 Stopwatch watch = Stopwatch.StartNew();
-                while ((workPresence(test, "alice") == null || workPresence(test, "bob") == null || workPresence(test, "dave") != null) && watch.Elapsed < TimeSpan.FromSeconds(30))
+                while ((workPresence(test, "alice") == null || workPresence(test, "bob") == null || workPresence(test, "dave") != null || workPresence(test, "erin") != null) && watch.Elapsed < TimeSpan.FromSeconds(30))
                     Thread.Sleep(200);
                 Thread.Sleep(1500);
 
@@ -53,6 +59,7 @@ namespace TWS_CollaborationManager.Tests
                 Assert.Equal("", workPresence(test, "bob").Summary);
                 Assert.Null(workPresence(test, "carol"));
                 Assert.Null(workPresence(test, "dave"));
+                Assert.Null(workPresence(test, "erin"));
             }
             finally
             {

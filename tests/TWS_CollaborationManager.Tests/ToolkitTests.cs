@@ -80,6 +80,7 @@ namespace TWS_CollaborationManager.Tests
             Assert.Equal("cco-1", cco.m_ccoId);
             Assert.Equal(new[] { "1001", "1002" }, cco.m_Connections.Select(c => c.m_deviceNumber));
             Assert.IsType<CTLKPresenceEvent>(toolkit.TWS_GetGenericEvent("event-presence"));
+            Assert.Equal("12#", Assert.IsType<CGenericDTMFEvent>(toolkit.TWS_GetGenericEvent("event-dtmf")).genericDTMF);
             Assert.Null(toolkit.TWS_GetGenericEvent("no-such-event"));
         }
 

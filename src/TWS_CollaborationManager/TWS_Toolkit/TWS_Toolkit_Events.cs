@@ -88,7 +88,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager.TWS_T
     [XmlType(Namespace = "http://www.telvirex.fr")]
     public class CGenericDTMFEvent : CTLKGenericEvent
     {
-        public CGenericDTMFEvent genericDTMF { get; set; }
+        public string genericDTMF { get; set; }
     }
 
     [Serializable()]
