@@ -24,11 +24,11 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Queue
         {
             get
             {
-                return enumable_emails.Select(u => u.Value).ToArray();
+                return _emails.Select(u => u.Value).ToArray();
             }
         }
 
-        private IEnumerable<CContactInfo> enumable_emails = null;
+        private IEnumerable<CContactInfo> _emails = null;
 
         //Guid du l'utilisateur qui appartient les domaines (Domaines partagés)
         private string _userDomainGuid;
@@ -47,7 +47,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Queue
                 var contactSynchro = CContext.Database.Queryable<CContact>().Where(c => c.IsUser && c.Emails != null && c.Emails.Count>0).Select(c => new CCollaborationContactsInfos
                 {
                     Guid = c.Guid,
-                    enumable_emails = c.Emails,
+                    _emails = c.Emails,
                     UserDomainGuid = c.DomainGuid
                 });
                 CCollaborationContactsInfos[] ret = contactSynchro.ToArray();
