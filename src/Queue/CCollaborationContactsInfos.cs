@@ -50,8 +50,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.Queue
                     _emails = c.Emails,
                     UserDomainGuid = c.DomainGuid
                 });
-                CCollaborationContactsInfos[] ret = contactSynchro.ToArray();
-                return ret;
+                return contactSynchro.ToArray();
             }
             catch (Exception ex)
             {

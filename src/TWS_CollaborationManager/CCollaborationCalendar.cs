@@ -196,8 +196,7 @@ namespace Telvirex.TWS.Server.TWS_GenericServices.TWS_CollaborationManager
                             }
 
                             //Si l'evt a changé
-                            var result = canSendNewCalendar(presence.Key, presence.Value);
-                            if (result)
+                            if (canSendNewCalendar(presence.Key, presence.Value))
                             {
                                 CContext.Controllers.Contacts.SetPresence(presence.Key.Guid, presence.Value, false);
 
